@@ -1,4 +1,4 @@
-using Harmony;
+using HarmonyLib;
 using StardewModdingAPI;
 using StardewValley;
 using StardewValley.Locations;
@@ -7,7 +7,7 @@ namespace UnderdarkSewer {
 	public class ModEntry : Mod {
 
         public override void Entry(IModHelper helper) {
-			var harmony = HarmonyInstance.Create("com.github.zalnetix.underdarkkrobus");
+			var harmony = new Harmony("com.github.zalnetix.underdarkkrobus");
 
 			// set correct sprite for Krobus in the Sewer
 			var original1 = typeof(Sewer).GetConstructor(new System.Type[] { typeof(string), typeof(string) });

@@ -12,7 +12,7 @@ namespace UnderdarkSewer {
 		/// fresh 16x32 sheet.
 		/// </summary>
 		private static void SewerPostfix(Sewer __instance) {
-			System.Reflection.FieldInfo krobus = Harmony.AccessTools.Field(typeof(Sewer), "Krobus");
+			System.Reflection.FieldInfo krobus = HarmonyLib.AccessTools.Field(typeof(Sewer), "Krobus");
 			AnimatedSprite sprite = new AnimatedSprite("Characters\\Krobus", 0, 16, 32);
 			(krobus.GetValue(__instance) as NPC).Sprite = sprite;
 		}
