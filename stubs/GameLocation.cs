@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+// Stand-in for the game's GameLocation.
+namespace StardewValley {
+	public class GameLocation(string map, string name) {
+		public string Name => name;
+		public List<NPC> characters = new List<NPC>();
+		public List<AnimatedSprite> temporarySprites = new List<AnimatedSprite>();
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for SMAPI's IReflectionHelper.
+namespace StardewModdingAPI {
+	public interface IReflectionHelper {
+		IReflectedMethod GetMethod(System.Type type, string name, bool required = true);
+	}
+}
