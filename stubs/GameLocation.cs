@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace StardewValley {
 	public class GameLocation(string map, string name) {
 		public string Name => name;
-		public List<NPC> characters = new List<NPC>();
 		public List<AnimatedSprite> temporarySprites = new List<AnimatedSprite>();
 	}
 }

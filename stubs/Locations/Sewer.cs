@@ -7,7 +7,6 @@ namespace StardewValley.Locations {
 
 		public Sewer(string map, string name) : base(map, name) {
 			Krobus = new NPC(new AnimatedSprite("Characters\\Krobus", 0, 16, 24), new Vector2(31 * 64, 17 * 64), name, 2, "Krobus", null, null, false);
-			characters.Add(Krobus);
 		}
 	}
 }
