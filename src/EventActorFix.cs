@@ -40,8 +40,7 @@ namespace UnderdarkSewer {
 				// x and y are tiles, and multiplying by 64 gives pixels, so tile 10 lands at 640.
 				NPC npc = new NPC(new AnimatedSprite("Characters\\" + sprite, 0, 16, height), new Vector2(x * 64, y * 64), location.Name, facingDirection, name, null, portrait, true);
                 npc.eventActor = true;
-                NPC eventActor = npc;
-                __instance.actors.Add(eventActor);
+                __instance.actors.Add(npc);
 			}
 		}
 	}
