@@ -13,7 +13,7 @@ namespace UnderdarkSewer {
 		/// instruction keeps its operand. The opcode is checked first, so Equals never runs on a
 		/// null operand.
 		/// </summary>
-		private static System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> ChangeFileName(System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> instructions) {
+		private static IEnumerable<CodeInstruction> ChangeFileName(IEnumerable<CodeInstruction> instructions) {
 			List<CodeInstruction> list = new List<CodeInstruction>(instructions);
 			for(int i = 0; i < list.Count; ++i) {
 				list[i].operand = list[i].opcode == System.Reflection.Emit.OpCodes.Ldstr && list[i].operand.Equals("Characters\\Krobus") ? "Characters\\Krobus2" : list[i].operand;
@@ -24,15 +24,15 @@ namespace UnderdarkSewer {
 		/// <summary>
 		/// Each patched method gets its own entry point, and all of them do the same rewrite.
 		/// </summary>
-		private static System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> MGInitiateTranspiler(System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> instructions) {
+		private static IEnumerable<CodeInstruction> MGInitiateTranspiler(IEnumerable<CodeInstruction> instructions) {
 			return ChangeFileName(instructions);
 		}
 
-		private static System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> MGSpeechTranspiler(System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> instructions) {
+		private static IEnumerable<CodeInstruction> MGSpeechTranspiler(IEnumerable<CodeInstruction> instructions) {
 			return ChangeFileName(instructions);
 		}
 
-		private static System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> MGDisappearTranspiler(System.Collections.Generic.IEnumerable<HarmonyLib.CodeInstruction> instructions) {
+		private static IEnumerable<CodeInstruction> MGDisappearTranspiler(IEnumerable<CodeInstruction> instructions) {
 			return ChangeFileName(instructions);
 		}
 	}
