@@ -18,7 +18,7 @@ namespace UnderdarkSewer {
 			for(int i = 0; i < list.Count; ++i) {
 				list[i].operand = list[i].opcode == System.Reflection.Emit.OpCodes.Ldstr && list[i].operand.Equals("Characters\\Krobus") ? "Characters\\Krobus2" : list[i].operand;
 			}
-			return list.AsEnumerable<CodeInstruction>();
+			return list;
 		}
 
 		/// <summary>
